@@ -21,7 +21,7 @@ namespace Models
                     instance = new List<Website>() {
                         new Website(){ id=2,areaCode="886",zxid=1, siteName="台湾站", frontUrl= "https://shopee.tw", backUrl= "https://seller.xiapi.shopee.cn" },
                         new Website(){ id=1,areaCode="62",zxid=3, siteName= "印尼站", frontUrl= "https://shopee.co.id", backUrl="https://seller.id.shopee.cn" },
-                        new Website(){ id=3,areaCode="78",zxid=8, siteName= "巴西站", frontUrl= "https://shopee.com.br", backUrl="https://seller.br.shopee.cn" },
+                        new Website(){ id=3,areaCode="55",zxid=8, siteName= "巴西站", frontUrl= "https://shopee.com.br", backUrl="https://seller.br.shopee.cn" },
                         new Website(){ id=4,areaCode="65",zxid=6, siteName= "新加坡站", frontUrl= "https://shopee.sg", backUrl= "https://seller.xiapi.shopee.cn" },
                         new Website(){ id=5,areaCode="66",zxid=4, siteName="泰国站", frontUrl= "https://shopee.co.th", backUrl= "https://seller.th.shopee.cn" },
                         new Website(){ id=6,areaCode="63",zxid=5, siteName="菲律宾站", frontUrl= "https://shopee.ph", backUrl="https://seller.ph.shopee.cn" },
