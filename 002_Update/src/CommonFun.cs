@@ -46,13 +46,15 @@ namespace Update
                             Directory.CreateDirectory(directory);
                         using (Stream destination = entry.Open())
                         {
-                            Stream outStream = new FileStream(entryPath, FileMode.Create);
-                            int data = -1;
-                            while ((data = destination.ReadByte()) != -1)
+                            using (Stream outStream = new FileStream(entryPath, FileMode.Create))
                             {
-                                outStream.WriteByte((byte)data);
+                                int data = -1;
+                                while ((data = destination.ReadByte()) != -1)
+                                {
+                                    outStream.WriteByte((byte)data);
+                                }
+                                outStream.Close();
                             }
-                            outStream.Close();
                         }
                     }
                 }

@@ -1,3 +1,4 @@
+using System;
 using System.Threading.Tasks;
 using System.Windows;
 
@@ -19,11 +20,19 @@ namespace Update
         {
             Task.Run(() =>
             {
-                this.Dispatcher.Invoke(() =>
+                string message = "更新完成";
+                try
                 {
                     CommonFun.downFile();
                     CommonFun.Decompression();
-                    MessageBox.Show("更新完成");
+                }
+                catch (Exception ex)
+                {
+                    message = "更新失败：" + ex.Message;
+                }
+                this.Dispatcher.Invoke(() =>
+                {
+                    MessageBox.Show(message);
                     this.Close();
                 });
             });
