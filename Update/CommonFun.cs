@@ -23,15 +23,15 @@ namespace Update
         {
             if (loadUrl == "")
                 return;
-            var url = AppDomain.CurrentDomain.BaseDirectory + "version.zip";
+            var zipPath = AppDomain.CurrentDomain.BaseDirectory + "version.zip";
             var root = Path.GetFullPath(Directory.GetCurrentDirectory());
             if (!root.EndsWith(Path.DirectorySeparatorChar.ToString()))
                 root += Path.DirectorySeparatorChar;
-            using (FileStream fileToDecompressAsStream = new FileStream(url, FileMode.Open))
+            using (FileStream fileToDecompressAsStream = new FileStream(zipPath, FileMode.Open))
             {
-                using (ZipArchive decompressionStream = new ZipArchive(fileToDecompressAsStream, ZipArchiveMode.Read))
+                using (ZipArchive archive = new ZipArchive(fileToDecompressAsStream, ZipArchiveMode.Read))
                 {
-                    foreach (ZipArchiveEntry entry in decompressionStream.Entries)
+                    foreach (ZipArchiveEntry entry in archive.Entries)
                     {
                         var entryPath = GetEntryPath(root, entry.FullName);
                         if (entryPath == null)
@@ -44,12 +44,12 @@ namespace Update
                         var directory = Path.GetDirectoryName(entryPath);
                         if (!string.IsNullOrEmpty(directory))
                             Directory.CreateDirectory(directory);
-                        using (Stream destination = entry.Open())
+                        using (Stream entryStream = entry.Open())
                         {
                             using (Stream outStream = new FileStream(entryPath, FileMode.Create))
                             {
                                 int data = -1;
-                                while ((data = destination.ReadByte()) != -1)
+                                while ((data = entryStream.ReadByte()) != -1)
                                 {
                                     outStream.WriteByte((byte)data);
                                 }
@@ -59,7 +59,7 @@ namespace Update
                     }
                 }
             }
-            File.Delete(url);
+            File.Delete(zipPath);
         }
 
         /// <summary>
