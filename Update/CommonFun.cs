@@ -53,7 +53,6 @@ namespace Update
                                 {
                                     outStream.WriteByte((byte)data);
                                 }
-                                outStream.Close();
                             }
                         }
                     }
